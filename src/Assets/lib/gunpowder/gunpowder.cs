@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using UnityScript.Lang;
 
-public delegate int SpecMatcher(object value);
+public delegate object SpecMatcher(object value);
 public delegate object SpecBlock(object name, object func);
 public delegate void SpecBody();
 public delegate object SpecGroup();
@@ -29,7 +29,7 @@ public class gunpowder : MonoBehaviour
 	{
 	}
 	
-	internal System.Int32 Placeholder(System.Object value)
+	internal System.Object Placeholder(System.Object value)
 	{
 		return 0;
 	}
@@ -52,8 +52,8 @@ public class gunpowder : MonoBehaviour
 		return Boo.Lang.Runtime.RuntimeServices.InvokeCallable(func, new object[0]);
 	}
 	
-	internal System.Int32 Expect(System.Object value)
+	internal System.Object Expect(System.Object value)
 	{
-		return 0;
+		return new expectation(value);
 	}
 }

@@ -1,0 +1,1 @@
+new specs().Start();
